@@ -1,5 +1,12 @@
 [System.Serializable]
 public partial class control : UnityEngine.MonoBehaviour {
+    public UnityEngine.UI.Text welcometext;
+    public UnityEngine.UI.Text neturaltext;
+    public UnityEngine.UI.Text playfultext;
+    public UnityEngine.UI.Text relaxedtext;
+    public UnityEngine.UI.Text anxioustext;
+    public UnityEngine.UI.Text excitedtext;
+    public UnityEngine.UI.Text aggressivetext;
     public virtual void neturalc() {
         welcometext.gameObject.active = false;
         neturaltext.gameObject.active = true;
