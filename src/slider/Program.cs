@@ -2,9 +2,9 @@
 public class Program {
     public static void Main(string[] args) {
         control control = new control();
-        System.Reflection.FieldInfo[] texts = typeof(control).GetFields();
-        foreach (System.Reflection.FieldInfo text in texts) {
-            text.SetValue(control, new UnityEngine.UI.Text());
+        System.Reflection.FieldInfo[] textFields = typeof(control).GetFields();
+        foreach (System.Reflection.FieldInfo textField in textFields) {
+            textField.SetValue(control, new UnityEngine.UI.Text());
         }
         foreach (string name in args) {
             System.Reflection.MethodInfo handler = typeof(control).GetMethod(name, System.Type.EmptyTypes);
@@ -14,9 +14,9 @@ public class Program {
             }
             handler.Invoke(control, null);
             string line = name + ":";
-            foreach (System.Reflection.FieldInfo text in texts) {
-                if (((UnityEngine.UI.Text) text.GetValue(control)).gameObject.active) {
-                    line += " " + text.Name;
+            foreach (System.Reflection.FieldInfo textField in textFields) {
+                if (((UnityEngine.UI.Text) textField.GetValue(control)).gameObject.active) {
+                    line += " " + textField.Name;
                 }
             }
             System.Console.WriteLine(line);
